@@ -8,10 +8,9 @@ namespace Xamarin.Forms
 {
     public class Application
     {
-        private Page mainPage;
         public static Application Current;
         public Application() { Current = this; }
-        public Page MainPage { get { return mainPage; } set { mainPage = value; Console.WriteLine(value); value.SendAppearing(); } }
+        public Page MainPage { get; set { field = value; Console.WriteLine(value); value.SendAppearing(); } }
         static void Main() { new XF_Apresentacao.App(); Thread.Sleep(-1); }
     }
 
@@ -56,6 +55,6 @@ namespace Xamarin.Forms
 
     public enum AbsoluteLayoutFlags { PositionProportional }
     public record struct Rectangle(double X, double Y, double Width, double Height);
-    public record struct Color(string Hex) { public static Color FromHex(string hex) => new Color(hex); }
+    public record struct Color(string Hex) { public static Color FromHex(string hex) => new(hex); }
     public class Easing { public static Easing Linear, BounceIn, BounceOut, CubicIn, CubicOut, SinInOut; }
 }
