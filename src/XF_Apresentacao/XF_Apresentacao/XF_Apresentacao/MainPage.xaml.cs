@@ -20,7 +20,7 @@ namespace XF_Apresentacao
         {
             NavigationPage.SetHasNavigationBar(this, false);
 
-            var g = new AbsoluteLayout();
+            var layout = new AbsoluteLayout();
 
             splashImage = new Image()
             {
@@ -32,11 +32,11 @@ namespace XF_Apresentacao
             AbsoluteLayout.SetLayoutFlags(splashImage, AbsoluteLayoutFlags.PositionProportional);
             AbsoluteLayout.SetLayoutBounds(splashImage, new Rectangle(0.5, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            g.Children.Add(splashImage);
+            layout.Children.Add(splashImage);
 
             BackgroundColor = Color.FromHex("#f0f8ff");
 
-            Content = g;
+            Content = layout;
         }
 
         protected override async void OnAppearing()
